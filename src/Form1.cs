@@ -532,9 +532,17 @@ namespace Pause4Relax
             if (hh == 0 & mm == 0 & ss == 0 & flag)
             {
                 totaltime.Enabled = false;
-                if (soundnoti)
+                // A missing or empty path plays nothing; a file that is not a wave file throws
+                // InvalidOperationException. Either way the break below still starts.
+                if (soundnoti && Pause4Relax.My.MyProject.Computer.FileSystem.FileExists(soundfil))
                 {
-                    Pause4Relax.My.MyProject.Computer.Audio.Play(soundfil);
+                    try
+                    {
+                        Pause4Relax.My.MyProject.Computer.Audio.Play(soundfil);
+                    }
+                    catch (InvalidOperationException)
+                    {
+                    }
                 }
                 // The break length is loaded as mr minutes counted as (mr - 1):59, because Timer1
                 // decrements before testing for zero. With mr = 5 the break starts at 04:59 and
@@ -565,11 +573,11 @@ namespace Pause4Relax
         /// Splits Environment.TickCount, the milliseconds since system start, into days, hours,
         /// minutes and seconds. Example: 93,784,000 ms is 93,784 s, which gives 1 day, 2 h, 3 min,
         /// 4 s. nDays is computed but never displayed, so the shown hours reset each day. TickCount
-        /// is a signed 32-bit value and goes negative after about 24.9 days of uptime.
+        /// is read as an unsigned 32-bit value, which wraps to zero after about 49.7 days of uptime.
         /// </summary>
         private void systimcalc()
         {
-            nTicks = Environment.TickCount;
+            nTicks = (uint)Environment.TickCount;
             nTicks = nTicks / 1000d;
 
             nDays = (int)Math.Round(Conversion.Int(nTicks / 86400d));

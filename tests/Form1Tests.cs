@@ -194,6 +194,21 @@ namespace Pause4Relax.Tests
         }
 
         [Fact]
+        public void BreakStartsWhenTheSoundFileIsMissing()
+        {
+            Form1 form = Load();
+            Apply(form, 0, 0, 1, settings =>
+            {
+                settings.CheckBox2.Checked = true;
+                settings.TextBox2.Text = Path.Combine(Path.GetTempPath(), "pause4relax-missing.wav");
+            });
+            Tick(form, "totaltime");
+
+            Assert.True(form.Visible);
+            Assert.True(form.Timer1.Enabled);
+        }
+
+        [Fact]
         public void BreakEndsWhenItsTimeRunsOut()
         {
             Form1 form = Load();
