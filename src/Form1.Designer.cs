@@ -214,16 +214,15 @@ namespace Pause4Relax
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler? handler1 = Timer1_Tick;
                 if (_Timer1 is not null)
                 {
-                    _Timer1.Tick -= handler1;
+                    _Timer1.Tick -= Timer1_Tick;
                 }
 
                 _Timer1 = value;
                 if (_Timer1 is not null)
                 {
-                    _Timer1.Tick += handler1;
+                    _Timer1.Tick += Timer1_Tick;
                 }
             }
         }
@@ -240,16 +239,15 @@ namespace Pause4Relax
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler? handler1 = totaltime_Tick;
                 if (_totaltime is not null)
                 {
-                    _totaltime.Tick -= handler1;
+                    _totaltime.Tick -= totaltime_Tick;
                 }
 
                 _totaltime = value;
                 if (_totaltime is not null)
                 {
-                    _totaltime.Tick += handler1;
+                    _totaltime.Tick += totaltime_Tick;
                 }
             }
         }

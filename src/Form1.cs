@@ -37,16 +37,15 @@ namespace Pause4Relax
                 // The handler is detached from the old button before the new one is attached, so
                 // replacing the control never leaves Click wired twice or wired to a discarded
                 // button.
-                EventHandler? handler1 = Button1_Click;
                 if (_Button1 is not null)
                 {
-                    _Button1.Click -= handler1;
+                    _Button1.Click -= Button1_Click;
                 }
 
                 _Button1 = value;
                 if (_Button1 is not null)
                 {
-                    _Button1.Click += handler1;
+                    _Button1.Click += Button1_Click;
                 }
             }
         }
@@ -63,16 +62,15 @@ namespace Pause4Relax
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                MouseEventHandler? handler1 = NotifyIcon1_MouseDoubleClick;
                 if (_NotifyIcon1 is not null)
                 {
-                    _NotifyIcon1.MouseDoubleClick -= handler1;
+                    _NotifyIcon1.MouseDoubleClick -= NotifyIcon1_MouseDoubleClick;
                 }
 
                 _NotifyIcon1 = value;
                 if (_NotifyIcon1 is not null)
                 {
-                    _NotifyIcon1.MouseDoubleClick += handler1;
+                    _NotifyIcon1.MouseDoubleClick += NotifyIcon1_MouseDoubleClick;
                 }
             }
         }
@@ -105,16 +103,15 @@ namespace Pause4Relax
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler? handler1 = TimerToolStripMenuItem_Click;
                 if (_TimerToolStripMenuItem is not null)
                 {
-                    _TimerToolStripMenuItem.Click -= handler1;
+                    _TimerToolStripMenuItem.Click -= TimerToolStripMenuItem_Click;
                 }
 
                 _TimerToolStripMenuItem = value;
                 if (_TimerToolStripMenuItem is not null)
                 {
-                    _TimerToolStripMenuItem.Click += handler1;
+                    _TimerToolStripMenuItem.Click += TimerToolStripMenuItem_Click;
                 }
             }
         }
@@ -211,16 +208,15 @@ namespace Pause4Relax
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler? handler1 = RelaxationModificationToolStripMenuItem_Click;
                 if (_RelaxationModificationToolStripMenuItem is not null)
                 {
-                    _RelaxationModificationToolStripMenuItem.Click -= handler1;
+                    _RelaxationModificationToolStripMenuItem.Click -= RelaxationModificationToolStripMenuItem_Click;
                 }
 
                 _RelaxationModificationToolStripMenuItem = value;
                 if (_RelaxationModificationToolStripMenuItem is not null)
                 {
-                    _RelaxationModificationToolStripMenuItem.Click += handler1;
+                    _RelaxationModificationToolStripMenuItem.Click += RelaxationModificationToolStripMenuItem_Click;
                 }
             }
         }
@@ -253,16 +249,15 @@ namespace Pause4Relax
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler? handler1 = SkipOnceToolStripMenuItem_Click;
                 if (_SkipOnceToolStripMenuItem is not null)
                 {
-                    _SkipOnceToolStripMenuItem.Click -= handler1;
+                    _SkipOnceToolStripMenuItem.Click -= SkipOnceToolStripMenuItem_Click;
                 }
 
                 _SkipOnceToolStripMenuItem = value;
                 if (_SkipOnceToolStripMenuItem is not null)
                 {
-                    _SkipOnceToolStripMenuItem.Click += handler1;
+                    _SkipOnceToolStripMenuItem.Click += SkipOnceToolStripMenuItem_Click;
                 }
             }
         }
@@ -279,16 +274,15 @@ namespace Pause4Relax
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler? handler1 = After5MinToolStripMenuItem_Click;
                 if (_After5MinToolStripMenuItem is not null)
                 {
-                    _After5MinToolStripMenuItem.Click -= handler1;
+                    _After5MinToolStripMenuItem.Click -= After5MinToolStripMenuItem_Click;
                 }
 
                 _After5MinToolStripMenuItem = value;
                 if (_After5MinToolStripMenuItem is not null)
                 {
-                    _After5MinToolStripMenuItem.Click += handler1;
+                    _After5MinToolStripMenuItem.Click += After5MinToolStripMenuItem_Click;
                 }
             }
         }
@@ -305,16 +299,15 @@ namespace Pause4Relax
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler? handler1 = After10MinToolStripMenuItem_Click;
                 if (_After10MinToolStripMenuItem is not null)
                 {
-                    _After10MinToolStripMenuItem.Click -= handler1;
+                    _After10MinToolStripMenuItem.Click -= After10MinToolStripMenuItem_Click;
                 }
 
                 _After10MinToolStripMenuItem = value;
                 if (_After10MinToolStripMenuItem is not null)
                 {
-                    _After10MinToolStripMenuItem.Click += handler1;
+                    _After10MinToolStripMenuItem.Click += After10MinToolStripMenuItem_Click;
                 }
             }
         }
@@ -331,16 +324,15 @@ namespace Pause4Relax
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler? handler1 = After15MinToolStripMenuItem_Click;
                 if (_After15MinToolStripMenuItem is not null)
                 {
-                    _After15MinToolStripMenuItem.Click -= handler1;
+                    _After15MinToolStripMenuItem.Click -= After15MinToolStripMenuItem_Click;
                 }
 
                 _After15MinToolStripMenuItem = value;
                 if (_After15MinToolStripMenuItem is not null)
                 {
-                    _After15MinToolStripMenuItem.Click += handler1;
+                    _After15MinToolStripMenuItem.Click += After15MinToolStripMenuItem_Click;
                 }
             }
         }
