@@ -2,7 +2,6 @@
 namespace Pause4Relax
 {
     using System;
-    using Microsoft.VisualBasic.CompilerServices;
 
     [global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
     public partial class Form1 : global::System.Windows.Forms.Form

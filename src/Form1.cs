@@ -5,12 +5,11 @@ namespace Pause4Relax
     using Microsoft.VisualBasic.CompilerServices;
     using System.Windows.Forms;
     using System.Drawing;
-    using System.Runtime.CompilerServices;
 
     public partial class Form1 : global::System.Windows.Forms.Form
     {
 
-        public Form1() : base()
+        public Form1()
         {
             FormClosing += Form1_FormClosing;
             Load += Form1_Load;
@@ -414,9 +413,9 @@ namespace Pause4Relax
             m = Convert.ToInt32(Pause4Relax.My.MyProject.Forms.Form2.mtb.Value);
             s = Convert.ToInt32(Pause4Relax.My.MyProject.Forms.Form2.stb.Value);
             mr = Convert.ToInt32(Pause4Relax.My.MyProject.Forms.Form2.NumericUpDown1.Value);
-            noti = (uint)Pause4Relax.My.MyProject.Forms.Form2.CheckBox1.CheckState > 0u;
+            noti = Pause4Relax.My.MyProject.Forms.Form2.CheckBox1.CheckState != CheckState.Unchecked;
             notitim = Convert.ToInt32(Pause4Relax.My.MyProject.Forms.Form2.NumericUpDown2.Value);
-            soundnoti = (uint)Pause4Relax.My.MyProject.Forms.Form2.CheckBox2.CheckState > 0u;
+            soundnoti = Pause4Relax.My.MyProject.Forms.Form2.CheckBox2.CheckState != CheckState.Unchecked;
             soundfil = Pause4Relax.My.MyProject.Forms.Form2.TextBox2.Text;
             ss = s;
             mm = m;

@@ -5,7 +5,7 @@ namespace Pause4Relax
     public partial class Form2 : global::System.Windows.Forms.Form
     {
 
-        public Form2() : base()
+        public Form2()
         {
             InitializeComponent();
         }

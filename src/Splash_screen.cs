@@ -2,7 +2,7 @@ namespace Pause4Relax
 {
     public partial class Splash_screen : global::System.Windows.Forms.Form
     {
-        public Splash_screen() : base()
+        public Splash_screen()
         {
             InitializeComponent();
         }
