@@ -40,7 +40,7 @@ namespace Pause4Relax
             After10MinToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             After15MinToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             RelaxationModificationToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            TimerToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            ExitToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             Label1 = new System.Windows.Forms.Label();
             Timer1 = new System.Windows.Forms.Timer(components);
             Label2 = new System.Windows.Forms.Label();
@@ -71,7 +71,7 @@ namespace Pause4Relax
             //
             // ContextMenuStrip1
             //
-            ContextMenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { TotRuntim, NxtRlx, RelaxationModificationToolStripMenuItem, TimerToolStripMenuItem });
+            ContextMenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { TotRuntim, NxtRlx, RelaxationModificationToolStripMenuItem, ExitToolStripMenuItem });
             ContextMenuStrip1.Name = "ContextMenuStrip1";
             ContextMenuStrip1.Size = new System.Drawing.Size(167, 92);
             //
@@ -119,11 +119,11 @@ namespace Pause4Relax
             RelaxationModificationToolStripMenuItem.Size = new System.Drawing.Size(166, 22);
             RelaxationModificationToolStripMenuItem.Text = "Settings";
             //
-            // TimerToolStripMenuItem
+            // ExitToolStripMenuItem
             //
-            TimerToolStripMenuItem.Name = "TimerToolStripMenuItem";
-            TimerToolStripMenuItem.Size = new System.Drawing.Size(166, 22);
-            TimerToolStripMenuItem.Text = "Exit";
+            ExitToolStripMenuItem.Name = "ExitToolStripMenuItem";
+            ExitToolStripMenuItem.Size = new System.Drawing.Size(166, 22);
+            ExitToolStripMenuItem.Text = "Exit";
             //
             // Label1
             //

@@ -14,9 +14,9 @@ namespace Pause4Relax
             FormClosing += Form1_FormClosing;
             Load += Form1_Load;
             Shown += Form1_Shown;
-            // flag starts true so that the first zero starts a break. Skip Once is the only place
-            // that sets it false.
-            flag = true;
+            // breakAtZero starts true so that the first zero starts a break. Skip Once is the only
+            // place that sets it false.
+            breakAtZero = true;
             InitializeComponent();
         }
 
@@ -89,28 +89,28 @@ namespace Pause4Relax
                 _ContextMenuStrip1 = value;
             }
         }
-        private System.Windows.Forms.ToolStripMenuItem? _TimerToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem? _ExitToolStripMenuItem;
 
-        internal virtual System.Windows.Forms.ToolStripMenuItem TimerToolStripMenuItem
+        internal virtual System.Windows.Forms.ToolStripMenuItem ExitToolStripMenuItem
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             get
             {
-                return _TimerToolStripMenuItem;
+                return _ExitToolStripMenuItem;
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                if (_TimerToolStripMenuItem is not null)
+                if (_ExitToolStripMenuItem is not null)
                 {
-                    _TimerToolStripMenuItem.Click -= TimerToolStripMenuItem_Click;
+                    _ExitToolStripMenuItem.Click -= ExitToolStripMenuItem_Click;
                 }
 
-                _TimerToolStripMenuItem = value;
-                if (_TimerToolStripMenuItem is not null)
+                _ExitToolStripMenuItem = value;
+                if (_ExitToolStripMenuItem is not null)
                 {
-                    _TimerToolStripMenuItem.Click += TimerToolStripMenuItem_Click;
+                    _ExitToolStripMenuItem.Click += ExitToolStripMenuItem_Click;
                 }
             }
         }
@@ -345,7 +345,7 @@ namespace Pause4Relax
         private int mr;
         private bool noti;
         private int notitim;
-        private bool flag;
+        private bool breakAtZero;
         private bool soundnoti;
         private string? soundfil;
         private double nTicks;
@@ -422,7 +422,7 @@ namespace Pause4Relax
             hh = h;
         }
 
-        private void TimerToolStripMenuItem_Click(object? sender, EventArgs e)
+        private void ExitToolStripMenuItem_Click(object? sender, EventArgs e)
         {
             Close();
         }
@@ -477,10 +477,10 @@ namespace Pause4Relax
 
         /// <summary>
         /// Work-period countdown, ticking once a second while no break is shown. hh:mm:ss counts
-        /// down to the next break; at 00:00:00 it either starts a break (flag true) or, when a skip
-        /// is pending, reloads the interval and clears the skip. Minutes wrap to 59 and hours to 12
-        /// when a lower field underflows, so a zero hour field that is borrowed from restarts at
-        /// 12.
+        /// down to the next break; at 00:00:00 it either starts a break (breakAtZero true) or, when
+        /// a skip is pending, reloads the interval and clears the skip. Minutes wrap to 59 and
+        /// hours to 12 when a lower field underflows, so a zero hour field that is borrowed from
+        /// restarts at 12.
         /// </summary>
         private void totaltime_Tick(object? sender, EventArgs e)
         {
@@ -517,10 +517,10 @@ namespace Pause4Relax
                 NotifyIcon1.BalloonTipText = "Relaxation in " + Conversions.ToString(ss) + " seconds";
                 NotifyIcon1.ShowBalloonTip(1);
             }
-            // flag true means no skip is pending, so this zero starts a real break. totaltime is
-            // stopped first so it cannot decrement the shared ss/mm fields while Timer1 counts the
-            // break down.
-            if (hh == 0 & mm == 0 & ss == 0 & flag)
+            // breakAtZero true means no skip is pending, so this zero starts a real break.
+            // totaltime is stopped first so it cannot decrement the shared ss/mm fields while
+            // Timer1 counts the break down.
+            if (hh == 0 & mm == 0 & ss == 0 & breakAtZero)
             {
                 totaltime.Enabled = false;
                 // A missing or empty path plays nothing; a file that is not a wave file throws
@@ -549,7 +549,7 @@ namespace Pause4Relax
                 totaltime.Enabled = false;
                 initializing();
                 skiprevert();
-                flag = true;
+                breakAtZero = true;
                 SkipOnceToolStripMenuItem.Text = "Skip Once";
                 totaltime.Enabled = true;
             }
@@ -612,7 +612,7 @@ namespace Pause4Relax
         /// </summary>
         private void SkipOnceToolStripMenuItem_Click(object? sender, EventArgs e)
         {
-            flag = false;
+            breakAtZero = false;
             SkipOnceToolStripMenuItem.Text = "Skipped Once";
             SkipOnceToolStripMenuItem.Enabled = false;
             After5MinToolStripMenuItem.Enabled = false;

@@ -89,7 +89,7 @@ namespace Pause4Relax.Tests
                 items = form.ContextMenuStrip1.Items.Cast<ToolStripItem>().Select(i => i.Name).ToArray();
                 Tick(form, "totaltime");
                 next = form.NxtRlx.Text;
-                form.TimerToolStripMenuItem.PerformClick();
+                form.ExitToolStripMenuItem.PerformClick();
             };
             Application.Idle += idle;
             try
@@ -106,7 +106,7 @@ namespace Pause4Relax.Tests
             Assert.NotNull(started);
             Assert.True(isDefault);
             Assert.False(visible);
-            Assert.Equal(new[] { "TotRuntim", "NxtRlx", "RelaxationModificationToolStripMenuItem", "TimerToolStripMenuItem" }, items);
+            Assert.Equal(new[] { "TotRuntim", "NxtRlx", "RelaxationModificationToolStripMenuItem", "ExitToolStripMenuItem" }, items);
             Assert.Matches("^Next relaxation :- 00:29:5[0-9]$", next);
             Assert.True(started!.IsDisposed);
         }
@@ -311,7 +311,7 @@ namespace Pause4Relax.Tests
                 totaltime = form.totaltime.Enabled;
                 icon = !iconDisposed;
             };
-            form.TimerToolStripMenuItem.PerformClick();
+            form.ExitToolStripMenuItem.PerformClick();
 
             Assert.False(totaltime);
             Assert.False(icon);
@@ -324,7 +324,7 @@ namespace Pause4Relax.Tests
             TickToBreak(form);
             bool timer1 = true;
             form.FormClosing += (sender, e) => timer1 = form.Timer1.Enabled;
-            form.TimerToolStripMenuItem.PerformClick();
+            form.ExitToolStripMenuItem.PerformClick();
             Assert.False(timer1);
         }
     }
