@@ -1,8 +1,6 @@
 #pragma warning disable CS0108
 namespace Pause4Relax
 {
-    using System;
-
     [global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
     public partial class Form1 : global::System.Windows.Forms.Form
     {
